@@ -21,7 +21,7 @@ namespace WebApplication1.Controllers
             ViewBag.Message = "Your application description page.";
 
             var vehsel = new VehicleSelectionViewModel();
-            vehsel.MakeId = 24;
+            vehsel.MakeId = 2;
             // The dropdown preselects the item whose Value matches MakeId, so these Value strings
             // and MakeId must use the same numbering.
             vehsel.Make = new List<SelectListItem>

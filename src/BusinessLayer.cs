@@ -1,0 +1,3 @@
+namespace WebApplication1.BusinessLayer
+{
+}

@@ -1,0 +1,4 @@
+// Stand-in for Microsoft.AspNet.Identity.Core, which no registry here serves.
+namespace Microsoft.AspNet.Identity
+{
+}
